@@ -17,7 +17,7 @@ public class MenuCircuit : MonoBehaviour {
 
 	public virtual void Start () {
 		// deactivate loading text at start of menu
-		loading.gameObject.active = false;
+		loading.active = false;
 	}
 	
 	public virtual void OnGUI () {

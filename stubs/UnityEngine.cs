@@ -5,7 +5,6 @@ namespace UnityEngine {
 
 	public class GameObject {
 		public bool active = true;
-		public GameObject gameObject { get { return this; } }
 	}
 
 	public class MonoBehaviour {
